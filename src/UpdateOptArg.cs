@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using Microsoft.FSharp.Core;
 
 namespace RethinkDb.Driver.FSharp
 {
@@ -154,13 +152,13 @@ namespace RethinkDb.Driver.FSharp
                             UpdateOptArg.Durability component = (UpdateOptArg.Durability)this;
                             // Durability values are compared by F# generic comparison, so the
                             // order is whatever that type defines.
-                            return component.item.CompareTo((object)((UpdateOptArg.Durability)obj).item, Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
+                            return component.item.CompareTo(((UpdateOptArg.Durability)obj).item, Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
                         }
                         
                         case 1:
                         {
                             UpdateOptArg.ReturnChanges component = (UpdateOptArg.ReturnChanges)this;
-                            return component.item.CompareTo((object)((UpdateOptArg.ReturnChanges)obj).item, Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
+                            return component.item.CompareTo(((UpdateOptArg.ReturnChanges)obj).item, Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
                         }
                         
                         case 2:
@@ -224,7 +222,7 @@ namespace RethinkDb.Driver.FSharp
             UpdateOptArg objTyped = (UpdateOptArg)obj;
             if (this == null)
             {
-                if ((UpdateOptArg)obj != null)
+                if (obj != null)
                 {
                     return -1;
                 }
@@ -250,13 +248,13 @@ namespace RethinkDb.Driver.FSharp
                             UpdateOptArg.Durability component = (UpdateOptArg.Durability)this;
                             // comp is passed through, so the order of the Durability values
                             // follows the caller's comparer.
-                            return component.item.CompareTo((object)((UpdateOptArg.Durability)objTyped).item, comp);
+                            return component.item.CompareTo(((UpdateOptArg.Durability)objTyped).item, comp);
                         }
                         
                         case 1:
                         {
                             UpdateOptArg.ReturnChanges component = (UpdateOptArg.ReturnChanges)this;
-                            return component.item.CompareTo((object)((UpdateOptArg.ReturnChanges)objTyped).item, comp);
+                            return component.item.CompareTo(((UpdateOptArg.ReturnChanges)objTyped).item, comp);
                         }
                         
                         case 2:
@@ -396,13 +394,13 @@ namespace RethinkDb.Driver.FSharp
                             case 0:
                             {
                                 UpdateOptArg.Durability component = (UpdateOptArg.Durability)this;
-                                return component.item.Equals((object)((UpdateOptArg.Durability)objTyped).item, comp);
+                                return component.item.Equals(((UpdateOptArg.Durability)objTyped).item, comp);
                             }
                             
                             case 1:
                             {
                                 UpdateOptArg.ReturnChanges component = (UpdateOptArg.ReturnChanges)this;
-                                return component.item.Equals((object)((UpdateOptArg.ReturnChanges)objTyped).item, comp);
+                                return component.item.Equals(((UpdateOptArg.ReturnChanges)objTyped).item, comp);
                             }
                             
                             case 2:
