@@ -48,21 +48,7 @@ namespace RethinkDb.Driver.FSharp
         {
             get
             {
-                int num;
-                if (this is IgnoreWriteHook)
-                {
-                    num = 2;
-                }
-                else if (this is ReturnChanges)
-                {
-                    num = 1;
-                }
-                else
-                {
-                    num = 0;
-                }
-
-                return num;
+                return this is IgnoreWriteHook ? 2 : this is ReturnChanges ? 1 : 0;
             }
         }
 
@@ -107,7 +93,6 @@ namespace RethinkDb.Driver.FSharp
                             }
                             case IgnoreWriteHook _:
                             {
-                                IComparer genericComparer = LanguagePrimitives.GenericComparer;
                                 bool flag = ((IgnoreWriteHook) this).item;
                                 bool flag2 = ((IgnoreWriteHook) obj).item;
                                 if ((flag ? 1 : 0) < (flag2 ? 1 : 0))
@@ -146,7 +131,7 @@ namespace RethinkDb.Driver.FSharp
             DeleteOptArg deleteOptArg = (DeleteOptArg) obj;
             if (this != null)
             {
-                if ((DeleteOptArg) obj != null)
+                if (deleteOptArg != null)
                 {
                     int num = this is IgnoreWriteHook ? 2 : this is ReturnChanges ? 1 : 0;
                     int num2 = deleteOptArg is IgnoreWriteHook ? 2 : deleteOptArg is ReturnChanges ? 1 : 0;
@@ -188,7 +173,7 @@ namespace RethinkDb.Driver.FSharp
                 return 1;
             }
 
-            if ((DeleteOptArg) obj != null)
+            if (obj != null)
             {
                 return -1;
             }
@@ -273,7 +258,7 @@ namespace RethinkDb.Driver.FSharp
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         public bool Equals(DeleteOptArg obj)
@@ -317,7 +302,7 @@ namespace RethinkDb.Driver.FSharp
                 return false;
             }
 
-            return !(obj != null);
+            return obj == null;
         }
 
         public sealed override bool Equals(object obj)
