@@ -1,8 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-using Microsoft.FSharp;
-using Microsoft.FSharp.Core;
-
 namespace RethinkDb.Driver.FSharp
 {
     [global::System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
@@ -118,7 +113,7 @@ namespace RethinkDb.Driver.FSharp
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 get { return this.item; }
             }
-                [global::System.Runtime.CompilerServices.SpecialName]
+            [global::System.Runtime.CompilerServices.SpecialName]
             internal class DebugTypeProxy
             {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -161,7 +156,7 @@ namespace RethinkDb.Driver.FSharp
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 get { return this.item; }
             }
-                [global::System.Runtime.CompilerServices.SpecialName]
+            [global::System.Runtime.CompilerServices.SpecialName]
             internal class DebugTypeProxy
             {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -204,7 +199,7 @@ namespace RethinkDb.Driver.FSharp
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 get { return this.item; }
             }
-                [global::System.Runtime.CompilerServices.SpecialName]
+            [global::System.Runtime.CompilerServices.SpecialName]
             internal class DebugTypeProxy
             {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -247,7 +242,7 @@ namespace RethinkDb.Driver.FSharp
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
                 get { return this.item; }
             }
-                [global::System.Runtime.CompilerServices.SpecialName]
+            [global::System.Runtime.CompilerServices.SpecialName]
             internal class DebugTypeProxy
             {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
