@@ -456,33 +456,25 @@ namespace RethinkDb.Driver.FSharp
                         case 0:
                         {
                             UpdateOptArg.Durability component = (UpdateOptArg.Durability)this;
-                            RethinkDb.Driver.FSharp.Durability i = component.item;
-                            RethinkDb.Driver.FSharp.Durability j = ((UpdateOptArg.Durability)obj).item;
-                            return i.Equals(j);
+                            return component.item.Equals(((UpdateOptArg.Durability)obj).item);
                         }
                         
                         case 1:
                         {
                             UpdateOptArg.ReturnChanges component = (UpdateOptArg.ReturnChanges)this;
-                            RethinkDb.Driver.FSharp.ReturnChanges i = component.item;
-                            RethinkDb.Driver.FSharp.ReturnChanges j = ((UpdateOptArg.ReturnChanges)obj).item;
-                            return i.Equals(j);
+                            return component.item.Equals(((UpdateOptArg.ReturnChanges)obj).item);
                         }
                         
                         case 2:
                         {
                             UpdateOptArg.NonAtomic component = (UpdateOptArg.NonAtomic)this;
-                            bool i = component.item;
-                            bool j = ((UpdateOptArg.NonAtomic)obj).item;
-                            return i == j;
+                            return component.item == ((UpdateOptArg.NonAtomic)obj).item;
                         }
                         
                         case 3:
                         {
                             UpdateOptArg.IgnoreWriteHook component = (UpdateOptArg.IgnoreWriteHook)this;
-                            bool i = component.item;
-                            bool j = ((UpdateOptArg.IgnoreWriteHook)obj).item;
-                            return i == j;
+                            return component.item == ((UpdateOptArg.IgnoreWriteHook)obj).item;
                         }
                         
                         default:
